@@ -38,6 +38,7 @@ namespace App.Tests
 
             controller.Dispose();
 
+            Assert.True(controller.Kernel.IsDisposed);
             Assert.True(first.IsDisposed);
             Assert.False(other.IsDisposed);
         }

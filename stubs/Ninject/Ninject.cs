@@ -6,14 +6,16 @@ using Ninject.Modules;
 
 namespace Ninject
 {
-    public interface IKernel
+    public interface IKernel : IDisposable
     {
+        bool IsDisposed { get; }
         T Get<T>();
     }
 
     public class StandardKernel : IKernel
     {
         internal readonly Dictionary<Type, object> Bindings = new Dictionary<Type, object>();
+        public bool IsDisposed { get; private set; }
 
         public StandardKernel(NinjectModule module)
         {
@@ -24,6 +26,12 @@ namespace Ninject
         public T Get<T>()
         {
             return (T)Bindings[typeof(T)];
+        }
+
+        public void Dispose()
+        {
+            Bindings.Clear();
+            IsDisposed = true;
         }
     }
 }
