@@ -19,6 +19,7 @@ namespace App.DependencyInjection.Controllers
 
         public void ResetModule()
         {
+            Kernel?.Dispose();
             Kernel = new StandardKernel(Module);
         }
 
@@ -26,6 +27,7 @@ namespace App.DependencyInjection.Controllers
         {
             // Only Kernel is replaced; Module stays the constructor's module, so ResetModule goes
             // back to that one.
+            Kernel?.Dispose();
             Kernel = new StandardKernel(ninjectModule);
         }
 
@@ -39,7 +41,8 @@ namespace App.DependencyInjection.Controllers
         {
             if (disposing)
             {
-                // Only the stored module is disposed; kernels are not.
+                // The current kernel and the stored module are disposed.
+                Kernel?.Dispose();
                 Module?.Dispose();
             }
         }
